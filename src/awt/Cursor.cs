@@ -1,0 +1,39 @@
+using System;
+using com.ms.vjsharp.cor;
+using com.ms.vjsharp.lang;
+using ObjectOrientedJNI;
+using ObjectOrientedJNI.PrimitiveArrays;
+using ObjectOrientedJNI_JSL;
+
+namespace ObjectOrientedJNI_JSL.java.awt
+{
+	/// <summary>
+	/// Proxy for a Java Cursor reference passed across the bridge, with no members of its own.
+	/// </summary>
+	public class Cursor : ObjectOrientedJNI.JObject
+	{
+		public Cursor()
+		{
+		}
+
+		public Cursor(ObjectOrientedJNI.JObject o):base(o)
+		{
+		}
+
+		public static ObjectOrientedJNI.JClass clazz;
+		[JavaFlags(0x408004)] [JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")] 
+		public override Object MemberwiseClone()
+		{
+			// Checked first, so if the check fails no copy is made.
+			ObjectImpl.clone(this);
+			return base.MemberwiseClone();
+		}
+		[JavaFlags(0x408001)] 
+		public override String ToString()
+		{
+			return ObjectImpl.jloToString(this);
+		}
+
+	}//End of class Cursor
+
+}//End of namespace ObjectOrientedJNI_JSL.java.awt

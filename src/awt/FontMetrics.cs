@@ -1,0 +1,40 @@
+using System;
+using com.ms.vjsharp.cor;
+using com.ms.vjsharp.lang;
+using ObjectOrientedJNI;
+using ObjectOrientedJNI.PrimitiveArrays;
+using ObjectOrientedJNI_JSL;
+
+namespace ObjectOrientedJNI_JSL.java.awt
+{
+	/// <summary>
+	/// Proxy for a Java FontMetrics reference; the constructor taking a JObject wraps one received
+	/// from Java.
+	/// </summary>
+	public class FontMetrics : ObjectOrientedJNI.JObject
+	{
+		public FontMetrics()
+		{
+		}
+
+		public FontMetrics(ObjectOrientedJNI.JObject o):base(o)
+		{
+		}
+
+		public static ObjectOrientedJNI.JClass clazz;
+		[JavaFlags(0x408004)] [JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")] 
+		public override Object MemberwiseClone()
+		{
+			// Checked first, so if the check fails no copy is made.
+			ObjectImpl.clone(this);
+			return base.MemberwiseClone();
+		}
+		[JavaFlags(0x408001)] 
+		public override String ToString()
+		{
+			return ObjectImpl.jloToString(this);
+		}
+
+	}//End of class FontMetrics
+
+}//End of namespace ObjectOrientedJNI_JSL.java.awt

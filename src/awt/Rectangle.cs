@@ -1,0 +1,36 @@
+using ObjectOrientedJNI;
+using com.ms.vjsharp.lang;
+using com.ms.vjsharp.util;
+using System.Runtime.CompilerServices;
+
+namespace ObjectOrientedJNI_JSL.java.awt
+{
+	/// <summary>
+	/// Proxy for the Java type of this name; the JObject constructor wraps an existing object.
+	/// </summary>
+	public class Rectangle : JObject
+	{
+		public static JClass clazz;
+
+		public Rectangle()
+		{
+		}
+
+		public Rectangle(JObject o) : base(o)
+		{
+		}
+
+		[com.ms.vjsharp.cor.JavaFlags(0x408004)][com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]public override object MemberwiseClone()
+		{
+			// The clone check comes before the copy; its result is discarded.
+			com.ms.vjsharp.lang.ObjectImpl.clone((object) (this));
+			return base.MemberwiseClone();
+		}
+
+		[com.ms.vjsharp.cor.JavaFlags(0x408001)]
+		public override string ToString()
+		{
+			return com.ms.vjsharp.lang.ObjectImpl.jloToString((object) (this));
+		}
+	} 
+} 

@@ -1,0 +1,38 @@
+using System;
+using com.ms.vjsharp.cor;
+using com.ms.vjsharp.lang;
+using ObjectOrientedJNI;
+using ObjectOrientedJNI.PrimitiveArrays;
+using ObjectOrientedJNI_JSL;
+
+namespace ObjectOrientedJNI_JSL.java.awt.@event
+{
+	/// <summary>
+	/// Wraps a one-dimensional Java array of HierarchyBoundsListener references; unlike the element
+	/// proxy it declares no clazz field.
+	/// </summary>
+	public class HierarchyBoundsListenerArray_Dim1 : ObjectOrientedJNI.PrimitiveArrays.JObjectArray
+	{
+		public HierarchyBoundsListenerArray_Dim1()
+		{
+		}
+
+		public HierarchyBoundsListenerArray_Dim1(ObjectOrientedJNI.JObject o):base(o)
+		{
+		}
+		[JavaFlags(0x408004)] [JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")] 
+		public override Object MemberwiseClone()
+		{
+			// Runs ahead of the shallow copy, so a failure here leaves no copy.
+			ObjectImpl.clone(this);
+			return base.MemberwiseClone();
+		}
+		[JavaFlags(0x408001)] 
+		public override String ToString()
+		{
+			return ObjectImpl.jloToString(this);
+		}
+
+	}//End of class HierarchyBoundsListenerArray_Dim1
+
+}//End of namespace ObjectOrientedJNI_JSL.java.awt.event
