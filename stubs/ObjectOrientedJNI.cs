@@ -54,8 +54,9 @@ namespace ObjectOrientedJNI
 			{
 				if (hold)
 				{
-					reference = new IntPtr(table.Count + 1);
-					table.Add(table.Count + 1, o);
+					int value = table.Count + 1;
+					table.Add(value, o);
+					reference = new IntPtr(value);
 					this.o = o;
 				}
 				else
