@@ -35,10 +35,12 @@ namespace Tests
 				int obj, peer;
 				MyEmbeddedFrame frame = Create(window, out obj, out peer);
 				Assert.Equal(DockStyle.Fill, frame.Dock);
-				Assert.Equal(DockStyle.Fill, frame.Controls.OfType<RichTextBox>().Single().Dock);
+				RichTextBox box = frame.Controls.OfType<RichTextBox>().Single();
+				Assert.Equal(DockStyle.Fill, box.Dock);
 				Button button = frame.Controls.OfType<Button>().Single();
 				Assert.Equal(".NET &Button", button.Text);
 				Assert.Equal(DockStyle.Bottom, button.Dock);
+				Assert.Equal(button.Top, box.Bottom);
 			}
 		}
 

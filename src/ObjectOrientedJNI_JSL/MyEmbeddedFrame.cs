@@ -77,8 +77,8 @@ namespace ObjectOrientedJNI_JSL
             // 
             // MyEmbeddedFrame
             // 
-            this.Controls.Add(this.secondButton);
             this.Controls.Add(this.richTextBox1);
+            this.Controls.Add(this.secondButton);
             this.Name = "MyEmbeddedFrame";
             this.ResumeLayout(false);
         }
