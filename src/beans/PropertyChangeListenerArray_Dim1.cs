@@ -26,14 +26,14 @@ namespace ObjectOrientedJNI_JSL.java.beans
 		public override object MemberwiseClone()
 		{
 			// The clone check runs first, so a throw stops the copy.
-			ObjectImpl.clone((object)(this));
+			ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 
 		[JavaFlags(0x408001)]
 		public override string ToString()
 		{
-			return ObjectImpl.jloToString((object)(this));
+			return ObjectImpl.jloToString(this);
 		}
 	} 
 } 

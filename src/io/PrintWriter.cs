@@ -24,14 +24,14 @@ namespace ObjectOrientedJNI_JSL.java.io
 		public override object MemberwiseClone()
 		{
 			// The clone check precedes the copy; a throw aborts it.
-			com.ms.vjsharp.lang.ObjectImpl.clone((object) (this));
+			com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 
 		[com.ms.vjsharp.cor.JavaFlags(0x408001)]
 		public override string ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString((object) (this));
+			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 	} 
 } 

@@ -25,14 +25,14 @@ namespace ObjectOrientedJNI_JSL.java.util
 		public override object MemberwiseClone()
 		{
 			// The clone check comes before the copy; a throw stops it.
-			ObjectImpl.clone((object)(this));
+			ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 
 		[JavaFlags(0x408001)]
 		public override string ToString()
 		{
-			return ObjectImpl.jloToString((object)(this));
+			return ObjectImpl.jloToString(this);
 		}
 	} 
 } 

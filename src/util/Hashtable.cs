@@ -23,14 +23,14 @@ namespace ObjectOrientedJNI_JSL.java.util
 		[com.ms.vjsharp.cor.JavaFlags(0x408004)][com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]public override object MemberwiseClone()
 		{
 			// The J# clone check runs first; if it throws, no copy is made.
-			com.ms.vjsharp.lang.ObjectImpl.clone((object) (this));
+			com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 
 		[com.ms.vjsharp.cor.JavaFlags(0x408001)]
 		public override string ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString((object) (this));
+			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 	} 
 } 

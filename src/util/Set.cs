@@ -24,14 +24,14 @@ namespace ObjectOrientedJNI_JSL.java.util
 		public override object MemberwiseClone()
 		{
 			// The J# clone check runs first; an exception from it means no copy.
-			com.ms.vjsharp.lang.ObjectImpl.clone((object) (this));
+			com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 
 		[com.ms .vjsharp.cor.JavaFlags(0x408001)]
 		public override string ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString((object) (this));
+			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 	} 
 } 

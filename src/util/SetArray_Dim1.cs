@@ -24,14 +24,14 @@ namespace ObjectOrientedJNI_JSL.java.util
 		[JavaFlags(0x408004)][JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]public override object MemberwiseClone()
 		{
 			// The clone check comes before the copy, so a throw stops it.
-			com.ms.vjsharp.lang.ObjectImpl.clone((object) (this));
+			com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 
 		[JavaFlags(0x408001)]
 		public override string ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString((object) (this));
+			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 	} 
 } 

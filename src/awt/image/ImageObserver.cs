@@ -25,14 +25,14 @@ namespace ObjectOrientedJNI_JSL.java.awt.image
 		{
 			// The J# clone check must precede the copy, so an exception from it leaves nothing
 			// copied.
-			com.ms.vjsharp.lang.ObjectImpl.clone((object) (this));
+			com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 
 		[com.ms.vjsharp.cor.JavaFlags(0x408001)]
 		public override string ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString((object) (this));
+			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 	} 
 } 
