@@ -20,7 +20,7 @@ namespace ObjectOrientedJNI_JSL.java.awt
 		{
 		}
 
-		[com.ms .vjsharp.cor.JavaFlags(0x408004)][com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+		[com.ms.vjsharp.cor.JavaFlags(0x408004)][com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 		public override object MemberwiseClone()
 		{
 			// The clone check precedes the shallow copy; a throw from it aborts the copy.

@@ -28,7 +28,7 @@ namespace ObjectOrientedJNI_JSL.java.awt
 		}
 
 		[com.ms.vjsharp.cor.JavaFlags(0x408001)]
-		public  override string ToString()
+		public override string ToString()
 		{
 			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}

@@ -20,7 +20,7 @@ namespace ObjectOrientedJNI_JSL.java.beans
 		{
 		}
 
-		[com.ms .vjsharp.cor.JavaFlags(0x408004)][com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+		[com.ms.vjsharp.cor.JavaFlags(0x408004)][com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 		public override object MemberwiseClone()
 		{
 			// The J# clone check runs before the copy; an exception from it leaves nothing copied.

@@ -20,7 +20,7 @@ namespace ObjectOrientedJNI_JSL.java.lang
 		{
 		}
 
-		[com.ms .vjsharp.cor.JavaFlags(0x408004)][com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+		[com.ms.vjsharp.cor.JavaFlags(0x408004)][com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 		public override object MemberwiseClone()
 		{
 			// The J# clone check runs first, so a throw leaves no copy.
@@ -28,7 +28,7 @@ namespace ObjectOrientedJNI_JSL.java.lang
 			return base.MemberwiseClone();
 		}
 
-		[com.ms .vjsharp.cor.JavaFlags(0x408001)]
+		[com.ms.vjsharp.cor.JavaFlags(0x408001)]
 		public override string ToString()
 		{
 			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);

@@ -20,7 +20,7 @@ namespace ObjectOrientedJNI_JSL.java.util
 		{
 		}
 
-		[com.ms .vjsharp.cor.JavaFlags(0x408004)][com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]public override object MemberwiseClone()
+		[com.ms.vjsharp.cor.JavaFlags(0x408004)][com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]public override object MemberwiseClone()
 		{
 			// The clone check precedes the shallow copy, so a throw aborts it.
 			com.ms.vjsharp.lang.ObjectImpl.clone(this);

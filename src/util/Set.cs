@@ -20,7 +20,7 @@ namespace ObjectOrientedJNI_JSL.java.util
 		{
 		}
 
-		[com.ms .vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")][com.ms.vjsharp.cor.JavaFlags(0x408004)]
+		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")][com.ms.vjsharp.cor.JavaFlags(0x408004)]
 		public override object MemberwiseClone()
 		{
 			// The J# clone check runs first; an exception from it means no copy.
@@ -28,7 +28,7 @@ namespace ObjectOrientedJNI_JSL.java.util
 			return base.MemberwiseClone();
 		}
 
-		[com.ms .vjsharp.cor.JavaFlags(0x408001)]
+		[com.ms.vjsharp.cor.JavaFlags(0x408001)]
 		public override string ToString()
 		{
 			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);

@@ -21,7 +21,7 @@ namespace ObjectOrientedJNI_JSL.java.awt.image
 		{
 		}
 
-		[com.ms .vjsharp.cor.JavaFlags(0x408004)][com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+		[com.ms.vjsharp.cor.JavaFlags(0x408004)][com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 		public override object MemberwiseClone()
 		{
 			// The J# clone check comes first, so a throw stops the copy.

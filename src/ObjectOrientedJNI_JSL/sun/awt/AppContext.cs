@@ -20,7 +20,7 @@ namespace ObjectOrientedJNI_JSL.sun.awt
 		{
 		}
 
-		[com.ms .vjsharp.cor.JavaFlags(0x408004)][com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]public override object MemberwiseClone()
+		[com.ms.vjsharp.cor.JavaFlags(0x408004)][com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]public override object MemberwiseClone()
 		{
 			// The J# clone check runs first; if it throws, no copy is made.
 			com.ms.vjsharp.lang.ObjectImpl.clone(this);
