@@ -114,8 +114,7 @@ namespace ObjectOrientedJNI_JSL
 			ObjectOrientedJNI.GlobalReference r = new ObjectOrientedJNI.GlobalReference(o,true);
 			// ToInt32 throws OverflowException if the reference does not fit in 32 bits, and the
 			// native entry reports that to Java.
-			int refVal = ((IntPtr)(r.Reference)).ToInt32();
-			return refVal;
+			return ((IntPtr)r.Reference).ToInt32();
 		}
 
 		public override void dispose(int peer)
