@@ -14,7 +14,7 @@ namespace ObjectOrientedJNI_JSL
 	abstract public class FrameWindowJNIProxy : FrameWindow
 	{
 		abstract public new int create();
-		abstract public new void dispose(int p0);
+		abstract public new void dispose(int peer);
 		public FrameWindowJNIProxy(ObjectOrientedJNI.JObject o):base(o)
 		{
 		}
@@ -73,11 +73,11 @@ namespace ObjectOrientedJNI_JSL
 		/// Native entry for dispose. Every failure reaches Java only as the generic exception
 		/// message.
 		/// </summary>
-		public static void Java_FrameWindow_dispose(int env, int obj, int p0)
+		public static void Java_FrameWindow_dispose(int env, int obj, int peer)
 		{
 			try
 			{
-				new FrameWindowJNINImpl(new ObjectOrientedJNI.JObject(obj)).dispose(p0);
+				new FrameWindowJNINImpl(new ObjectOrientedJNI.JObject(obj)).dispose(peer);
 			}
 			catch (Exception e)
 			{
