@@ -26,10 +26,9 @@ namespace ObjectOrientedJNI_JSL
 		[com.ms.vjsharp.cor.JavaFlags(0x4)]
 		public override void addComponents()
 		{
-			MyEmbeddedFrame frame = this;
             // The controls are created here, not in the constructor, so they exist only after this
             // override runs.
-            frame.InitializeComponent();
+            this.InitializeComponent();
 		}
 
         /// <summary>
